@@ -20,7 +20,6 @@ namespace CShapeSerialPort
     public partial class Form1 : Form
     {
         #region 变量定义
-        private System.ComponentModel.IContainer components = null;
         private SerialPortUtil comPort = new SerialPortUtil();
         private bool isAddRevTime = true;
         private bool connStatus = false;

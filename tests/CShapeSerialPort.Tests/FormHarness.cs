@@ -1,0 +1,81 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using CShapeSerialPort;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace CShapeSerialPort.Tests
+{
+    /// <summary>
+    /// Opens Form1 as Program.Main does and reaches its private controls and handlers.
+    /// </summary>
+    public sealed class FormHarness : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        public readonly Form1 Form = new Form1();
+
+        public FormHarness()
+        {
+            Form.Show();
+            Pump(100);
+        }
+
+        public T Get<T>(string field)
+        {
+            return (T)typeof(Form1).GetField(field, Any).GetValue(Form);
+        }
+
+        public void Set(string field, object value)
+        {
+            typeof(Form1).GetField(field, Any).SetValue(Form, value);
+        }
+
+        public object Call(string method, params object[] args)
+        {
+            return typeof(Form1).GetMethod(method, Any).Invoke(Form, args);
+        }
+
+        /// <summary>Raises a control's event the way a user's action does, through its On… method.</summary>
+        public static void Raise(object control, string onMethod, EventArgs e)
+        {
+            control.GetType().GetMethod(onMethod, Any, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        public static void Pump(int ms)
+        {
+            var watch = Stopwatch.StartNew();
+            do { Application.DoEvents(); System.Threading.Thread.Sleep(10); } while (watch.ElapsedMilliseconds < ms);
+        }
+
+        /// <summary>Runs an action that shows a message box, closes the box and gives its caption and text.</summary>
+        public static string[] AnswerMessageBox(Action action)
+        {
+            string[] seen = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open is Form1) continue;
+                    FieldInfo text = open.GetType().GetField("msgbox_text", Any);
+                    seen = new[] { open.Text, text == null ? "" : (string)text.GetValue(open) };
+                    timer.Stop();
+                    open.Close();
+                    return;
+                }
+            };
+            timer.Start();
+            action();
+            timer.Dispose();
+            return seen;
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+        }
+    }
+}
