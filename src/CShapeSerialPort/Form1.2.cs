@@ -84,6 +84,7 @@ namespace CShapeSerialPort
         private void COMSendAll()
         {
             isFindDev = true;
+            isFindDevNum = 0;
             this.Cursor = Cursors.WaitCursor;
             this.btn_findDev.Enabled = false;
             string hostAddr = "", hostAddrHex = "FE";
@@ -238,6 +239,11 @@ namespace CShapeSerialPort
             // A reply that is only whitespace is dropped, so no blank entry or timestamp is
             // written.
             if (tmpRevStr.Length == 0) return;
+            if (e.DataRecv.Length == 9)
+            {
+                hostAddnum = e.DataRecv[1];
+                tcqAddrnum = e.DataRecv[2];
+            }
             // BeginInvoke moves the append onto the thread that owns txtRecv and returns at once.
             // The reply text is captured in tmpRevStr for that later call.
             txtRecv.BeginInvoke(new MethodInvoker(delegate
@@ -250,6 +256,21 @@ namespace CShapeSerialPort
                 }
                 this.txtRecv.AppendText(tmpRevStr);
                 this.txtRecv.AppendText("\n");
+                // A reply of this host goes to the panel whose detector address it carries.
+                if (hostAddnum != myHostHex) return;
+                DevComponents.DotNetBar.Controls.TextBoxX[] tcqAddrs = { txt_tcqAddr1, txt_tcqAddr2, txt_tcqAddr3, txt_tcqAddr4 };
+                for (int n = 1; n <= 4; n++)
+                {
+                    if (Convert.ToInt32(tcqAddrs[n - 1].Text, 16) != tcqAddrnum) continue;
+                    if (isFindDev)
+                    {
+                        // The patrol lists the gas types until each of its commands has a reply.
+                        gasTypeList(cbox_gasType, unitGas(int.Parse(getHexdb(tmpRevStr, 6))));
+                        isFindDev = ++isFindDevNum < cbox_cmd.Items.Count;
+                    }
+                    setWarnPanelStatus(tmpRevStr, n);
+                    warningPanel(n, (e.DataRecv[4] << 8 | e.DataRecv[5]) >= 25);
+                }
             }));
         }
         #endregion

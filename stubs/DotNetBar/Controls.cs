@@ -54,7 +54,7 @@ namespace DevComponents.DotNetBar.Controls
         {
             e.DrawBackground();
             if (e.Index >= 0)
-                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.SingleLine | TextFormatFlags.VerticalCenter);
             e.DrawFocusRectangle();
             base.OnDrawItem(e);
         }

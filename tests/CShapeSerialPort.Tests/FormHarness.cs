@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 using CShapeSerialPort;
+using DevComponents.DotNetBar;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -44,6 +45,39 @@ namespace CShapeSerialPort.Tests
             control.GetType().GetMethod(onMethod, Any, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
 
+        /// <summary>Brings the button's tab to the front, as a user does, and clicks the button.</summary>
+        public void Click(string button)
+        {
+            var control = Get<Button>(button);
+            Control panel = control.Parent;
+            while (!(panel is SuperTabControlPanel)) panel = panel.Parent;
+            var tabs = Get<SuperTabControl>("superTabControl1");
+            tabs.SelectedTabIndex = tabs.Tabs.IndexOf(((SuperTabControlPanel)panel).TabItem);
+            control.PerformClick();
+        }
+
+        /// <summary>The program's end of the serial line that stubs/serial/line.sh makes.</summary>
+        public static readonly string GasPort = Environment.GetEnvironmentVariable("GAS_PORT") ?? "/dev/ttyUSB9";
+
+        /// <summary>Chooses the stand-in's port in 串口号, which opens it.</summary>
+        public SerialPortUtil OpenGasPort()
+        {
+            var ports = Get<ComboBox>("cbo_com");
+            ports.SelectedIndex = ports.Items.IndexOf(GasPort);
+            var port = Get<SerialPortUtil>("comPort");
+            if (!port.IsOpen) Click("btn_openCOM");
+            Assert.True(port.IsOpen);
+            return port;
+        }
+
+        /// <summary>Pumps events until the condition holds or the time is up; gives the condition.</summary>
+        public static bool WaitFor(Func<bool> condition, int ms = 3000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition() && watch.ElapsedMilliseconds < ms) Pump(20);
+            return condition();
+        }
+
         public static void Pump(int ms)
         {
             var watch = Stopwatch.StartNew();
@@ -75,6 +109,8 @@ namespace CShapeSerialPort.Tests
 
         public void Dispose()
         {
+            var port = Get<SerialPortUtil>("comPort");
+            if (port.IsOpen) port.ClosePort();
             Form.Dispose();
         }
     }
