@@ -26,7 +26,13 @@ namespace CShapeSerialPort.Tests
 
         public T Get<T>(string field)
         {
-            return (T)typeof(Form1).GetField(field, Any).GetValue(Form);
+            return Of<T>(Form, field);
+        }
+
+        /// <summary>A private field of any form.</summary>
+        public static T Of<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, Any).GetValue(form);
         }
 
         public void Set(string field, object value)

@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -42,6 +44,33 @@ namespace CShapeSerialPort.Tests
             {
                 h.Get<ToolStripMenuItem>("mnu_file_exit").PerformClick();
                 Assert.True(h.Form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void ToolsMenuStartsCalcNotepadAndControl()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            string path = Environment.GetEnvironmentVariable("PATH");
+            try
+            {
+                foreach (string program in new[] { "calc.exe", "notepad.exe", "control.exe" })
+                    File.WriteAllText(Path.Combine(dir, program), "#!/bin/sh\ntouch \"$0.ran\"\n");
+                Process.Start("chmod", "+x " + dir + "/calc.exe " + dir + "/notepad.exe " + dir + "/control.exe").WaitForExit();
+                Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+                using (var h = new FormHarness())
+                {
+                    h.Get<ToolStripMenuItem>("mnu_tool_calc").PerformClick();
+                    h.Get<ToolStripMenuItem>("mnu_tool_notepad").PerformClick();
+                    h.Get<ToolStripMenuItem>("mnu_tool_control").PerformClick();
+                    Assert.True(FormHarness.WaitFor(() => Directory.GetFiles(dir, "*.ran").Length == 3));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(dir, true);
             }
         }
 
