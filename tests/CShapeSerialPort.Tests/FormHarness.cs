@@ -35,11 +35,6 @@ namespace CShapeSerialPort.Tests
             return (T)form.GetType().GetField(field, Any).GetValue(form);
         }
 
-        public void Set(string field, object value)
-        {
-            typeof(Form1).GetField(field, Any).SetValue(Form, value);
-        }
-
         public object Call(string method, params object[] args)
         {
             return typeof(Form1).GetMethod(method, Any).Invoke(Form, args);
