@@ -152,7 +152,7 @@ namespace CShapeSerialPort
             {
                 // Line breaks become ☆ so each line is sent as its own write. A ☆ typed in the
                 // text also splits the text.
-                txt = txt.Replace("\r\n", "☆");
+                txt = txt.Replace("\r\n", "☆").Replace(Environment.NewLine, "☆");
                 string[] mystr = txt.Split('☆');
                 for (int i = 0; i < mystr.Length; i++)
                 {

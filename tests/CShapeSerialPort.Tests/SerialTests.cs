@@ -113,7 +113,7 @@ namespace CShapeSerialPort.Tests
             using (var h = new FormHarness())
             {
                 h.OpenGasPort();
-                Send(h, "FF 01 01 00 00 01 01 00 FC\r\n" + Poll3);
+                Send(h, "FF 01 01 00 00 01 01 00 FC" + Environment.NewLine + Poll3);
                 var recv = h.Get<TextBox>("txtRecv");
                 Assert.True(FormHarness.WaitFor(() => recv.Text.Contains(Reply1) && recv.Text.Contains(Reply3)));
             }
