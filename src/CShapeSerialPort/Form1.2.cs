@@ -217,9 +217,7 @@ namespace CShapeSerialPort
             string m="";
             if (yesno)
             {
-                // "hh" is a 12-hour clock with no AM/PM marker, so 01:00 and 13:00 print the same.
-                // The status bar clock uses "HH".
-                return DateTime.Now.ToString("【yyyy-MM-dd hh:mm:ss】");
+                return DateTime.Now.ToString("【yyyy-MM-dd HH:mm:ss】");
             }
             else
             {
@@ -265,7 +263,7 @@ namespace CShapeSerialPort
                     if (isFindDev)
                     {
                         // The patrol lists the gas types until each of its commands has a reply.
-                        gasTypeList(cbox_gasType, unitGas(int.Parse(getHexdb(tmpRevStr, 6))));
+                        gasTypeList(cbox_gasType, unitGas(int.Parse(getHexdb(tmpRevStr, 6), NumberStyles.HexNumber)));
                         isFindDev = ++isFindDevNum < cbox_cmd.Items.Count;
                     }
                     setWarnPanelStatus(tmpRevStr, n);
@@ -284,10 +282,9 @@ namespace CShapeSerialPort
                 // Reply layout used for every panel: byte 2 is the sensor number, byte 3 the
                 // status code, bytes 4 and 5 the concentration, and byte 6 the gas type code.
                 lb_num1.Text = getHexdb(hexStrRev, 2);
-                // int.Parse reads the byte text as decimal digits. A byte containing a hex letter,
-                // or an empty string from a malformed reply, throws FormatException.
-                lb_gasname1.Text = unitGas(int.Parse(getHexdb(hexStrRev, 6)));
-                lb_gasStatus1.Text = tcqStatus(int.Parse(getHexdb(hexStrRev, 3)));
+                // The codes are read as the hex bytes they are, so gas code 50 is the byte "32".
+                lb_gasname1.Text = unitGas(int.Parse(getHexdb(hexStrRev, 6), NumberStyles.HexNumber));
+                lb_gasStatus1.Text = tcqStatus(int.Parse(getHexdb(hexStrRev, 3), NumberStyles.HexNumber));
                 // Byte 4 is the high byte, so the two are joined before parsing. For example, "01"
                 // and "2C" give "012C", which is 300.
                 gasTmp = getHexdb(hexStrRev, 4) + getHexdb(hexStrRev, 5);
@@ -308,8 +305,8 @@ namespace CShapeSerialPort
             if (panelNum == 2)
             {
                 lb_num2.Text = getHexdb(hexStrRev, 2);
-                lb_gasname2.Text = unitGas(int.Parse(getHexdb(hexStrRev, 6)));
-                lb_gasStatus2.Text = tcqStatus(int.Parse(getHexdb(hexStrRev, 3)));
+                lb_gasname2.Text = unitGas(int.Parse(getHexdb(hexStrRev, 6), NumberStyles.HexNumber));
+                lb_gasStatus2.Text = tcqStatus(int.Parse(getHexdb(hexStrRev, 3), NumberStyles.HexNumber));
                 gasTmp = getHexdb(hexStrRev, 4) + getHexdb(hexStrRev, 5);
                 lb_gasValue2.Text = Int32.Parse(gasTmp, NumberStyles.HexNumber).ToString();
                 val = int.Parse(lb_gasValue2.Text);
@@ -326,8 +323,8 @@ namespace CShapeSerialPort
             if (panelNum == 3)
             {
                 lb_num3.Text = getHexdb(hexStrRev, 2);
-                lb_gasname3.Text = unitGas(int.Parse(getHexdb(hexStrRev, 6)));
-                lb_gasStatus3.Text = tcqStatus(int.Parse(getHexdb(hexStrRev, 3)));
+                lb_gasname3.Text = unitGas(int.Parse(getHexdb(hexStrRev, 6), NumberStyles.HexNumber));
+                lb_gasStatus3.Text = tcqStatus(int.Parse(getHexdb(hexStrRev, 3), NumberStyles.HexNumber));
                 gasTmp = getHexdb(hexStrRev, 4) + getHexdb(hexStrRev, 5);
                 lb_gasValue3.Text = Int32.Parse(gasTmp, NumberStyles.HexNumber).ToString();
                 val = int.Parse(lb_gasValue3.Text);
@@ -344,8 +341,8 @@ namespace CShapeSerialPort
             if (panelNum == 4)
             {
                 lb_num4.Text = getHexdb(hexStrRev, 2);
-                lb_gasname4.Text = unitGas(int.Parse(getHexdb(hexStrRev, 6)));
-                lb_gasStatus4.Text = tcqStatus(int.Parse(getHexdb(hexStrRev, 3)));
+                lb_gasname4.Text = unitGas(int.Parse(getHexdb(hexStrRev, 6), NumberStyles.HexNumber));
+                lb_gasStatus4.Text = tcqStatus(int.Parse(getHexdb(hexStrRev, 3), NumberStyles.HexNumber));
                 gasTmp = getHexdb(hexStrRev, 4) + getHexdb(hexStrRev, 5);
                 lb_gasValue4.Text = Int32.Parse(gasTmp, NumberStyles.HexNumber).ToString();
                 val = int.Parse(lb_gasValue4.Text);

@@ -194,8 +194,10 @@ namespace CShapeSerialPort
         private void txtSend_TextChanged(object sender, EventArgs e)
         {
             // Assigning Text inside TextChanged enters this handler once more, with the text
-            // already upper case.
+            // already upper case. It also moves the caret to the start, so it is put back.
+            int caret = txtSend.SelectionStart;
             txtSend.Text = txtSend.Text.ToUpper();
+            txtSend.SelectionStart = caret;
          
         }
 
@@ -302,17 +304,17 @@ namespace CShapeSerialPort
         public static int tcqAddr = 1;
         /// <summary>
         /// Builds one query command per detector address from the host address and four detector
-        /// addresses. Int32.Parse throws on empty or non-numeric text, and nothing here catches it,
-        /// so the list is left unchanged.
+        /// addresses, read as the hex bytes they are sent as. Convert.ToInt32 throws on empty or
+        /// non-hex text, and nothing here catches it, so the list is left unchanged.
         /// </summary>
         private void btnx_Creatcmd_Click(object sender, EventArgs e)
         {
-            int hostAddnum = Int32.Parse(txt_hostAddr.Text);
+            int hostAddnum = Convert.ToInt32(txt_hostAddr.Text, 16);
             myHostHex = hostAddnum;
-            int tcqAddrnum1 = Int32.Parse(txt_tcqAddr1.Text);
-            int tcqAddrnum2 = Int32.Parse(txt_tcqAddr2.Text);
-            int tcqAddrnum3 = Int32.Parse(txt_tcqAddr3.Text);
-            int tcqAddrnum4 = Int32.Parse(txt_tcqAddr4.Text);
+            int tcqAddrnum1 = Convert.ToInt32(txt_tcqAddr1.Text, 16);
+            int tcqAddrnum2 = Convert.ToInt32(txt_tcqAddr2.Text, 16);
+            int tcqAddrnum3 = Convert.ToInt32(txt_tcqAddr3.Text, 16);
+            int tcqAddrnum4 = Convert.ToInt32(txt_tcqAddr4.Text, 16);
             // The last byte is 254 minus host minus detector address: host 1 and detector 1 give
             // 252, shown as "FC". "X" adds no leading zero, so 10 prints as "A". A sum above 254
             // goes negative and prints as eight hex digits.

@@ -6,21 +6,16 @@ serial line that line.sh makes.
 
 It reads the polls the program sends, FF <detector> <host> 00 00 01 01 00 <check>, where
 bytes 1 to 8 add up to 0 modulo 256, and answers each poll for one of its detectors with that
-detector's reading, FF <host> <detector> <status> <high> <low> <gas> 00 <check>. Status and
-gas codes are decimal numbers written as hex digits (gas 50 is the byte 0x50). Anything else
-it reads gets no answer.
+detector's reading, FF <host> <detector> <status> <high> <low> <gas> 00 <check>, with the
+status and gas codes as bytes (gas 50 is the byte 0x32). Anything else it reads gets no answer.
 """
 import os
 import sys
 import tty
 
 
-def code(number):
-    return int(str(number), 16)
-
-
 def reply(host, address, gas, status, value):
-    frame = bytes([0xFF, host, address, code(status), value >> 8, value & 0xFF, code(gas), 0])
+    frame = bytes([0xFF, host, address, status, value >> 8, value & 0xFF, gas, 0])
     return frame + bytes([-sum(frame[1:]) % 256])
 
 

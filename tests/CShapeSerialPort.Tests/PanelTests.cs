@@ -24,6 +24,7 @@ namespace CShapeSerialPort.Tests
 
                 Assert.Equal(new[] { "01", "10", "正常" }, new[] { h.Get<Label>("lb_num1").Text, h.Get<Label>("lb_gasValue1").Text, h.Get<Label>("lb_gasStatus1").Text });
                 Assert.Equal(new[] { "03", "30", "预警" }, new[] { h.Get<Label>("lb_num3").Text, h.Get<Label>("lb_gasValue3").Text, h.Get<Label>("lb_gasStatus3").Text });
+                Assert.Equal("可燃气体(LEL)", h.Get<Label>("lb_gasname1").Text);
                 Assert.Equal("一氧化碳(%PPM)", h.Get<Label>("lb_gasname4").Text);
                 Assert.Equal(4, h.Get<ComboBoxEx>("cbox_gasType").Items.Count);
                 Assert.True(h.Get<Panel>("panel_NO4").Enabled);
@@ -48,16 +49,16 @@ namespace CShapeSerialPort.Tests
             using (var h = new FormHarness())
             {
                 var value = h.Get<Label>("lb_gasValue1");
-                h.Call("comPort_DataReceived", new DataReceivedEventArgs(SerialPortUtil.HexToByte("FF 02 01 01 00 30 50 00 7D")));
+                h.Call("comPort_DataReceived", new DataReceivedEventArgs(SerialPortUtil.HexToByte("FF 02 01 01 00 30 32 00 9A")));
                 FormHarness.Pump(200);
                 Assert.Equal("0", value.Text);
 
-                h.Call("comPort_DataReceived", new DataReceivedEventArgs(SerialPortUtil.HexToByte("FF 01 01 06 00 30 50 00 78")));
+                h.Call("comPort_DataReceived", new DataReceivedEventArgs(SerialPortUtil.HexToByte("FF 01 01 06 00 30 32 00 96")));
                 Assert.True(FormHarness.WaitFor(() => value.Text == "48"));
                 Assert.Equal("高报", h.Get<Label>("lb_gasStatus1").Text);
                 Assert.True(h.Get<Timer>("timer_panel1").Enabled);
 
-                h.Call("comPort_DataReceived", new DataReceivedEventArgs(SerialPortUtil.HexToByte("FF 01 01 01 00 18 50 00 95")));
+                h.Call("comPort_DataReceived", new DataReceivedEventArgs(SerialPortUtil.HexToByte("FF 01 01 01 00 18 32 00 B3")));
                 Assert.True(FormHarness.WaitFor(() => value.Text == "24"));
                 Assert.False(h.Get<Timer>("timer_panel1").Enabled);
                 Assert.False(h.Get<PictureBox>("pic_sound1").Visible);

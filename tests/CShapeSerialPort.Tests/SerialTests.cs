@@ -15,7 +15,7 @@ namespace CShapeSerialPort.Tests
     public class SerialTests
     {
         const string Poll3 = "FF 03 01 00 00 01 01 00 FA";
-        const string Reply1 = "FF 01 01 01 00 0A 50 00 A3";
+        const string Reply1 = "FF 01 01 01 00 0A 32 00 C1";
         const string Reply3 = "FF 01 03 04 00 1E 03 00 D7";
 
         static void Send(FormHarness h, string text)
@@ -84,7 +84,11 @@ namespace CShapeSerialPort.Tests
             {
                 h.OpenGasPort();
                 h.Get<CheckBoxX>("chkx_sendAfterClear").Checked = true;
-                Send(h, Poll3);
+                // Typed key by key in lower case: each key lands at the caret.
+                var send = h.Get<TextBox>("txtSend");
+                send.Text = "";
+                foreach (char key in Poll3.ToLower()) send.SelectedText = key.ToString();
+                h.Click("btnSendOnce");
                 Assert.Equal(Poll3 + " 命令发送成功.", h.Get<ToolStripStatusLabel>("toolTip").Text);
                 Assert.Equal("", h.Get<TextBox>("txtSend").Text);
                 var recv = h.Get<TextBox>("txtRecv");
@@ -231,12 +235,12 @@ namespace CShapeSerialPort.Tests
         {
             using (var h = new FormHarness())
             {
-                h.Get<TextBoxX>("txt_tcqAddr4").Text = "07";
+                h.Get<TextBoxX>("txt_tcqAddr4").Text = "10";
                 h.Click("btnx_Creatcmd");
                 var commands = h.Get<ComboBoxEx>("cbox_cmd");
                 Assert.Equal(new object[] {
                     "FF 01 01 00 00 01 01 00 FC", "FF 02 01 00 00 01 01 00 FB",
-                    "FF 03 01 00 00 01 01 00 FA", "FF 07 01 00 00 01 01 00 F6" }, commands.Items.Cast<object>());
+                    "FF 03 01 00 00 01 01 00 FA", "FF 10 01 00 00 01 01 00 ED" }, commands.Items.Cast<object>());
                 Assert.Equal("FF 01 01 00 00 01 01 00 FC", h.Get<TextBox>("txtSend").Text);
                 commands.SelectedIndex = 2;
                 Assert.Equal(Poll3, h.Get<TextBox>("txtSend").Text);
