@@ -862,12 +862,12 @@ namespace CShapeSerialPort
                 string filename = RndsnapJPG();
                 if (begVideo)
                 {
-                    begRec = true;
-                    this.btn_vRec.Enabled = false;
-                    this.btn_vstopRec.Enabled = true;
                     // The recording name uses only the date, so all recordings on the same day
                     // share one path.
                     vc.Kinescope(System.Windows.Forms.Application.StartupPath + "\\v\\" + filename + ".avi");
+                    begRec = true;
+                    this.btn_vRec.Enabled = false;
+                    this.btn_vstopRec.Enabled = true;
                     toolTip.Text = "录制视频成功！" + filename + ".avi”";
                 }
             }

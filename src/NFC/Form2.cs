@@ -100,12 +100,12 @@ namespace NFC
                 string phname = RndsnapJPG();//平时保存
                 if (begVideo == true)
                 {
+                    vc.Kinescope(@"c:\v\" + phname + ".avi");//开始录制视频
                     // begRec lets the stop button call StopKinescope only after a recording was
                     // started here.
                     begRec = true;
                     btn_vRec.Enabled = false;
                     btn_vstopRec.Enabled = true;
-                    vc.Kinescope(@"c:\v\" + phname + ".avi");//开始录制视频
                     lb_tip.Text = "录制视频成功！已保存至“c:\\v\\" + phname + ".avi”";
                 }
             }

@@ -50,6 +50,13 @@ namespace CShapeSerialPort.Tests
                 h.Click("btn_vstopRec");
                 Assert.True(h.Get<Button>("btn_vRec").Enabled);
 
+                // Without its folder the recording can't start, and the buttons say so.
+                Directory.Delete(videoDir, true);
+                h.Click("btn_vRec");
+                Directory.CreateDirectory(videoDir);
+                Assert.StartsWith("视频录制启动失败：", h.Get<ToolStripStatusLabel>("toolTip").Text);
+                Assert.True(h.Get<Button>("btn_vRec").Enabled);
+
                 h.Click("btn_vclose");
                 Assert.True(h.Get<Button>("btn_vOpen").Enabled);
                 Assert.False(h.Get<Button>("btn_vSnap").Enabled);
@@ -76,6 +83,8 @@ namespace CShapeSerialPort.Tests
                 // Recordings go to c:\\v, which a machine without drive letters lacks.
                 FormHarness.Of<Button>(window, "btn_vRec").PerformClick();
                 Assert.StartsWith("视频录制启动失败：", tip.Text);
+                Assert.True(FormHarness.Of<Button>(window, "btn_vRec").Enabled);
+                Assert.False(FormHarness.Of<Button>(window, "btn_vstopRec").Enabled);
 
                 FormHarness.Of<Button>(window, "btn_vclose").PerformClick();
                 Assert.False(Form2.begVideo);
