@@ -19,12 +19,8 @@ namespace CShapeSerialPort
            // Without a database connection the click does nothing.
            if (connSqlOK)
            {
-               string timeStr1, timeStr2;
-               System.DateTime currentTime = new System.DateTime();
-               currentTime = System.DateTime.Now;
-               timeStr1 = currentTime.ToShortDateString();
-               currentTime = System.DateTime.Now;
-               timeStr2 = currentTime.AddDays(1).ToShortDateString();     //当前时间+1天
+               string timeStr1 = DateTime.Now.ToShortDateString();
+               string timeStr2 = DateTime.Now.AddDays(1).ToShortDateString();     //当前时间+1天
                // The range runs from today's date to tomorrow's. BETWEEN includes both ends, so a
                // row stamped exactly at tomorrow's midnight also matches. Both date strings use
                // the current culture's short date format.
@@ -318,10 +314,10 @@ namespace CShapeSerialPort
             // The last byte is 254 minus host minus detector address: host 1 and detector 1 give
             // 252, shown as "FC". "X" adds no leading zero, so 10 prints as "A". A sum above 254
             // goes negative and prints as eight hex digits.
-            var cmdHeadd1 = (255 - hostAddnum - tcqAddrnum1 - 1-1+1).ToString("X");
-            var cmdHeadd2 = (255 - hostAddnum - tcqAddrnum2 - 1 - 1 + 1).ToString("X");
-            var cmdHeadd3 = (255 - hostAddnum - tcqAddrnum3 - 1 - 1 + 1).ToString("X");
-            var cmdHeadd4 = (255 - hostAddnum - tcqAddrnum4 - 1 - 1 + 1).ToString("X");
+            var cmdHeadd1 = (254 - hostAddnum - tcqAddrnum1).ToString("X");
+            var cmdHeadd2 = (254 - hostAddnum - tcqAddrnum2).ToString("X");
+            var cmdHeadd3 = (254 - hostAddnum - tcqAddrnum3).ToString("X");
+            var cmdHeadd4 = (254 - hostAddnum - tcqAddrnum4).ToString("X");
             cbox_cmd.Items.Clear();
             // The addresses go into the command text as typed; only the last byte uses their
             // parsed value.
@@ -347,9 +343,6 @@ namespace CShapeSerialPort
             }
             catch
             { }
-            finally
-            { 
-            }
 
         }
 

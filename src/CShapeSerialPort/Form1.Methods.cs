@@ -87,7 +87,6 @@ namespace CShapeSerialPort
             isFindDevNum = 0;
             this.Cursor = Cursors.WaitCursor;
             this.btn_findDev.Enabled = false;
-            string hostAddr = "", hostAddrHex = "FE";
             // Both lists are emptied before polling so they hold only what this poll reports.
             cbox_gasType.Items.Clear();
             cbox_devList.Items.Clear();
@@ -117,7 +116,6 @@ namespace CShapeSerialPort
         {
             string tmpdb = "";
             int len = hexstr.Trim().Length;
-            int phaseLen = 254;
             // Replies are nine bytes, either packed as 18 hex characters or written as 26
             // characters with single spaces between bytes. Any other length returns an empty
             // string for every index.
@@ -134,7 +132,7 @@ namespace CShapeSerialPort
                     // For spaced text, byte idx is the idx-th space-separated token. This assumes
                     // exactly one space between bytes, which the length of 26 implies for nine
                     // bytes.
-                    tmpdb = hexstr.Split(' ')[idx].ToString();
+                    tmpdb = hexstr.Split(' ')[idx];
                 }
             }
             else //接收数据不正确
@@ -214,14 +212,13 @@ namespace CShapeSerialPort
         #endregion
         private string printTime(bool yesno)
         {
-            string m="";
             if (yesno)
             {
                 return DateTime.Now.ToString("【yyyy-MM-dd HH:mm:ss】");
             }
             else
             {
-                return m;
+                return "";
             }
         }
         #region 接收数据
@@ -791,7 +788,7 @@ namespace CShapeSerialPort
             }
             catch (Exception ex3)
             {
-                toolTip.Text = "初始化视频失败：" + ex3.Message.ToString();
+                toolTip.Text = "初始化视频失败：" + ex3.Message;
                 begVideo = false;
             }
         }
@@ -810,7 +807,7 @@ namespace CShapeSerialPort
             }
             catch (Exception ex3)
             {
-                toolTip.Text = "视频关闭失败：" + ex3.Message.ToString();
+                toolTip.Text = "视频关闭失败：" + ex3.Message;
             }
         }
         public void videoSnpJpg(string extName)
@@ -836,7 +833,7 @@ namespace CShapeSerialPort
             }
             catch (Exception ex3)
             {
-                toolTip.Text = "拍照失败" + ex3.Message.ToString();
+                toolTip.Text = "拍照失败" + ex3.Message;
             }
         }
         private void btn_vSnap_Click(object sender, EventArgs e)
@@ -851,7 +848,7 @@ namespace CShapeSerialPort
             }
             catch (Exception ex3)
             {
-                toolTip.Text = "拍照失败" + ex3.Message.ToString();
+                toolTip.Text = "拍照失败" + ex3.Message;
             }
         }
 
@@ -873,7 +870,7 @@ namespace CShapeSerialPort
             }
             catch (Exception ex3)
             {
-                toolTip.Text = "视频录制启动失败：" + ex3.Message.ToString();
+                toolTip.Text = "视频录制启动失败：" + ex3.Message;
             }
         }
 
@@ -887,7 +884,7 @@ namespace CShapeSerialPort
             }
             catch (Exception ex3)
             {
-                toolTip.Text = "停止视频录制失败：" + ex3.Message.ToString();
+                toolTip.Text = "停止视频录制失败：" + ex3.Message;
             }
         }
 
@@ -962,7 +959,7 @@ namespace CShapeSerialPort
             bool rs = false;
             // Returns true for keys to reject. Allowed keys are '0'-'9', lowercase 'a'-'f' and
             // Backspace. Uppercase hex letters and Enter are rejected.
-            if (((e.KeyChar > (char)57 || e.KeyChar < (char)48) && !((e.KeyChar <= (char)'f') && (e.KeyChar >= (char)97)) && e.KeyChar != (char)8))
+            if (((e.KeyChar > (char)57 || e.KeyChar < (char)48) && !((e.KeyChar <= 'f') && (e.KeyChar >= 'a')) && e.KeyChar != (char)8))
             {
                 rs = true;
             }
@@ -1034,13 +1031,13 @@ namespace CShapeSerialPort
             // Mouse capture is released first so the system move command can take over the drag.
             // The control is then dragged as if by a title bar.
             ReleaseCapture();
-            SendMessage(picbox_video.Handle, WM_SYSCOMMAND, 0xF012, 0); 
+            SendMessage(picbox_video.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0); 
         }
 
         private void panel_videobar_MouseDown(object sender, MouseEventArgs e)
         {
             ReleaseCapture();
-            SendMessage(panel_videobar.Handle, WM_SYSCOMMAND, 0xF012, 0); 
+            SendMessage(panel_videobar.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0); 
         }
 
         private void lb_NFClog_SelectedIndexChanged(object sender, EventArgs e)

@@ -38,9 +38,7 @@ namespace NFC
         {
             Random ro = new Random();
             string rndNUM = ro.Next(100, 999).ToString();
-            System.DateTime currentTime = new System.DateTime();
-            currentTime = System.DateTime.Now;
-            return currentTime.ToString("yyyyMMddhhmmss_") + rndNUM;
+            return DateTime.Now.ToString("yyyyMMddhhmmss_") + rndNUM;
         }
 
         [System.Runtime.InteropServices.DllImport("user32.dll")]
@@ -69,7 +67,7 @@ namespace NFC
             }
             catch (System.Exception err)
             {
-                lb_tip.Text = "初始化视频失败：" + err.Message.ToString();
+                lb_tip.Text = "初始化视频失败：" + err.Message;
                 begVideo = false;
                 return;
             }
@@ -89,7 +87,7 @@ namespace NFC
             }
             catch (System.Exception err)
             {
-                lb_tip.Text = "拍照失败" + err.Message.ToString();
+                lb_tip.Text = "拍照失败" + err.Message;
             }
         }
         //开始录像
@@ -111,7 +109,7 @@ namespace NFC
             }
             catch (System.Exception err)
             {
-                lb_tip.Text = "视频录制启动失败：" + err.Message.ToString();
+                lb_tip.Text = "视频录制启动失败：" + err.Message;
             }
         }
         //停止录像
@@ -127,7 +125,7 @@ namespace NFC
             }
             catch (System.Exception err)
             {
-                lb_tip.Text = "停止视频录制失败：" + err.Message.ToString();
+                lb_tip.Text = "停止视频录制失败：" + err.Message;
             }
         }
         //关闭
@@ -149,7 +147,7 @@ namespace NFC
             }
             catch (System.Exception err)
             {
-                lb_tip.Text = "视频关闭失败：" + err.Message.ToString();
+                lb_tip.Text = "视频关闭失败：" + err.Message;
             }
         }
         #endregion
@@ -157,9 +155,9 @@ namespace NFC
         private void panel_videobar_MouseDown(object sender, MouseEventArgs e)
         {
             ReleaseCapture();
-            // 0xF012 is SC_MOVE plus HTCAPTION (0xF010 + 0x0002). With capture released first, the
-            // system moves the borderless form while the mouse is held on the bar.
-            SendMessage(this.Handle, WM_SYSCOMMAND, 0xF012, 0);
+            // With capture released first, the system moves the borderless form while the mouse
+            // is held on the bar.
+            SendMessage(this.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
         }
 
     }
