@@ -7,9 +7,9 @@ using Xunit;
 namespace CShapeSerialPort.Tests
 {
     /// <summary>
-    /// Jobs 10 and 11 through the VideoCapt stand-in. The code saves beside the running exe
-    /// (Application.StartupPath), which here is the test host's folder: its v folder is made
-    /// for the test, as the program ships one, and removed after.
+    /// The camera bar and the camera window through the VideoCapt stand-in. The code saves beside
+    /// the running exe (Application.StartupPath), which here is the test host's folder: its v
+    /// folder is made for the test, as the program ships one, and removed after.
     /// </summary>
     public class CameraTests : IDisposable
     {

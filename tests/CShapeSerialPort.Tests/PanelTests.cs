@@ -6,7 +6,7 @@ using Xunit;
 
 namespace CShapeSerialPort.Tests
 {
-    /// <summary>Jobs 8 and 9: the patrol and the detector panels, over the stand-in's host.</summary>
+    /// <summary>The patrol and the detector panels, over the stand-in's host.</summary>
     public class PanelTests
     {
         [Fact]

@@ -9,8 +9,8 @@ using Xunit;
 namespace CShapeSerialPort.Tests
 {
     /// <summary>
-    /// Jobs 2 to 8 over the stand-in's serial line and gas alarm host (stubs/serial/line.sh):
-    /// host 1 with detectors 1:50:1:10 2:1:1:5 3:3:4:30 4:4:1:0.
+    /// The port, sending, receiving and the poll commands over the stand-in's serial line and gas
+    /// alarm host (stubs/serial/line.sh): host 1 with detectors 1:50:1:10 2:1:1:5 3:3:4:30 4:4:1:0.
     /// </summary>
     public class SerialTests
     {
